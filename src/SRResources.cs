@@ -2,6 +2,115 @@ public sealed partial class SRResources {
 
   public sealed partial class CarTex {
 
+    private static  System.Collections.Generic.IList<TypeSafe.IResource> __ts_internal_resources;
+    
+    private static System.Collections.Generic.IList<TypeSafe.IResource> __ts_internal_recursiveLookupCache;
+
+    static CarTex() {
+      __ts_internal_resources = new System.Collections.ObjectModel.ReadOnlyCollection<TypeSafe.IResource>(new TypeSafe.IResource[] {
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car5_1", "CarTex/car5_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car6_1", "CarTex/car6_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car6_2", "CarTex/car6_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car6_3", "CarTex/car6_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car7_5", "CarTex/car7_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car1_3", "CarTex/car1_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_03", "CarTex/texture01_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_05", "CarTex/texture03_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_04", "CarTex/texture02_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_05", "CarTex/texture07_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_07", "CarTex/texture02_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_04", "CarTex/texture03_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car2_4", "CarTex/car2_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_06", "CarTex/texture02_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car5_5", "CarTex/car5_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("pika_wheel_01", "CarTex/pika_wheel_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_02", "CarTex/texture07_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_03", "CarTex/texture08_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_04", "CarTex/texture04_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car6_4", "CarTex/car6_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_04", "CarTex/texture08_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car4_4", "CarTex/car4_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("pika_wheel_03", "CarTex/pika_wheel_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car7_1", "CarTex/car7_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("wheel01", "CarTex/wheel01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car4_2", "CarTex/car4_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_01", "CarTex/texture02_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car3_1", "CarTex/car3_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car7_4", "CarTex/car7_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_02", "CarTex/texture04_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("wheel02", "CarTex/wheel02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_02", "CarTex/texture06_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car2_3", "CarTex/car2_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_01", "CarTex/texture05_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("pika_wheel_02", "CarTex/pika_wheel_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_03", "CarTex/texture04_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car2_5", "CarTex/car2_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_04", "CarTex/texture06_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car1_4", "CarTex/car1_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car3_4", "CarTex/car3_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_02", "CarTex/texture08_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_07", "CarTex/texture05_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car5_3", "CarTex/car5_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car3_5", "CarTex/car3_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_05", "CarTex/texture02_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_03", "CarTex/texture06_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car7_3", "CarTex/car7_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_02", "CarTex/texture01_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_04", "CarTex/texture01_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_06", "CarTex/texture03_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_01", "CarTex/texture04_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car2_2", "CarTex/car2_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_04", "CarTex/texture05_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car6_5", "CarTex/car6_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_01", "CarTex/texture08_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_05", "CarTex/texture05_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_05", "CarTex/texture01_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_01", "CarTex/texture03_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car3_2", "CarTex/car3_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car5_2", "CarTex/car5_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_01", "CarTex/texture06_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_05", "CarTex/texture08_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car4_1", "CarTex/car4_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_05", "CarTex/texture06_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car1_2", "CarTex/car1_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_07", "CarTex/texture08_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car1_1", "CarTex/car1_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_07", "CarTex/texture01_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_07", "CarTex/texture07_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_02", "CarTex/texture02_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_06", "CarTex/texture07_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_04", "CarTex/texture07_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_06", "CarTex/texture04_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car3_3", "CarTex/car3_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("wheel05", "CarTex/wheel05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("wheel03", "CarTex/wheel03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("pika_wheel_04", "CarTex/pika_wheel_04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car5_4", "CarTex/car5_4"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_07", "CarTex/texture06_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_02", "CarTex/texture03_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_06", "CarTex/texture01_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_07", "CarTex/texture04_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car4_5", "CarTex/car4_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car2_1", "CarTex/car2_1"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_01", "CarTex/texture07_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car7_2", "CarTex/car7_2"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_06", "CarTex/texture05_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("wheel04", "CarTex/wheel04"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_07", "CarTex/texture03_07"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture04_05", "CarTex/texture04_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car1_5", "CarTex/car1_5"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_03", "CarTex/texture05_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture02_03", "CarTex/texture02_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture07_03", "CarTex/texture07_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture03_03", "CarTex/texture03_03"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture05_02", "CarTex/texture05_02"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture06_06", "CarTex/texture06_06"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture01_01", "CarTex/texture01_01"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("car4_3", "CarTex/car4_3"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("pika_wheel_05", "CarTex/pika_wheel_05"),
+              new TypeSafe.Resource<UnityEngine.Texture2D>("texture08_06", "CarTex/texture08_06")});
+    }
+
     /// <summary>
     /// Indexes in this class run from 5 up to 100, one per property, in declaration order. Renumber
     /// nothing without moving the matching list entry too.
@@ -1090,6 +1199,36 @@ public sealed partial class SRResources {
         get {
           return ((TypeSafe.Resource<UnityEngine.Texture2D>)(__ts_internal_resources[1]));
         }
+      }
+
+      /// <summary>
+      /// Returns the direct contents of CarIcons' resource tree, i.e the resources in CarIcons.
+      /// </summary>
+      /// <returns>
+      /// A list of resource instances
+      /// </returns>
+      public static System.Collections.Generic.IList<TypeSafe.IResource> GetContents() {
+        return __ts_internal_resources;
+      }
+
+      /// <summary>
+      /// Returns the entire contents of CarIcons' resource tree, including both direct and indirect child resources.
+      /// </summary>
+      /// <returns>
+      /// A list of resource instances
+      /// </returns>
+      /// <remarks>
+      /// If there's any chance that the requested resource group has changed since the last call to GetContentsRecursive, GetContents should be called instead.
+      /// </remarks>
+      public static System.Collections.Generic.IList<TypeSafe.IResource> GetContentsRecursive() {
+        if (((__ts_internal_recursiveLookupCache != null) 
+                == true)) {
+          return __ts_internal_recursiveLookupCache;
+        }
+        System.Collections.Generic.List<TypeSafe.IResource> resources = new System.Collections.Generic.List<TypeSafe.IResource>();
+        resources.AddRange(GetContents());
+        __ts_internal_recursiveLookupCache = resources;
+        return __ts_internal_recursiveLookupCache;
       }
     }
   }
