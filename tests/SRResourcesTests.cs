@@ -36,4 +36,28 @@ public class SRResourcesTests
             "wheel02,wheel05,wheel01,wheel03,wheel04,2,7,3,4,6,8,1,5",
             string.Join(",", SRResources.Icon.GetContentsRecursive().Select(resource => resource.Name)));
     }
+
+    [Fact]
+    public void HandlesLoadTheirAssets()
+    {
+        Assert.Equal("car1_3", SRResources.CarTex.car1_3.Load().name);
+        Assert.Equal("Particle System", SRResources.Plane.Particle_System.Load().name);
+        Assert.Equal("7", SRResources.Icon.CarIcons._7.Load().name);
+    }
+
+    [Fact]
+    public void UnloadAllUnloadsOnlyTheGroupsOwnEntries()
+    {
+        SRResources.Icon.wheel01.Load();
+        SRResources.Icon.CarIcons._2.Load();
+        SRResources.Icon.UnloadAll();
+        Assert.False(SRResources.Icon.wheel01.IsLoaded);
+        Assert.True(SRResources.Icon.CarIcons._2.IsLoaded);
+
+        SRResources.Plane.car8.Load();
+        SRResources.Plane.Loader1.Load();
+        Assert.True(SRResources.Plane.car8.IsLoaded);
+        SRResources.Plane.UnloadAll();
+        Assert.DoesNotContain(SRResources.Plane.GetContents(), resource => resource.IsLoaded);
+    }
 }
